@@ -1,6 +1,5 @@
 #:include **/*.cs
 #:property ImplicitUsings=disable
-#:property PublishAot=false
 using UnityEngine;
 var fade = new fademe { fader = new(), speed = .02f };
 var title = new shrimp { randomFiller = new(), top = new(), bottom = new(), skybox = new(), topQuotes = ["Boom!", "Run!"] };
