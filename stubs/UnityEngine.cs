@@ -1,4 +1,5 @@
 // Stand-in for the Unity engine.
+using System.Reflection;
 namespace UnityEngine;
 public record struct Vector3(float x, float y, float z);
 public record struct Color(float r, float g, float b, float a) { public static Color HSVToRGB(float h, float s, float v) => new(h, s, v, 1); }
@@ -25,5 +26,5 @@ public class MonoBehaviour : Component
         for (; Time.time < seconds; Time.time += 1f / 64)
             foreach (var script in scripts) if (script.gameObject.activeSelf) script.Call("Update");
     }
-    void Call(string name) => GetType().GetMethod(name, (System.Reflection.BindingFlags)36).Invoke(this, null);
+    void Call(string name) => GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
 }
