@@ -9,7 +9,7 @@ public class shrimp : MonoBehaviour
     public string[] topQuotes;
     void Start()
     {
-        StartCoroutine(what());
+        StartCoroutine(quotes());
     }
     void Update()
     {
@@ -21,7 +21,7 @@ public class shrimp : MonoBehaviour
         randomFiller.fillAmount = Mathf.PerlinNoise(Time.time * .25f,0);
     }
 
-    public IEnumerator what()
+    public IEnumerator quotes()
     {
         while(true)
         {
